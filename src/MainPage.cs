@@ -36,14 +36,12 @@ namespace packet
 
         private void button2_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             firstValue=2;
             firstSelected=1;
         }
 
         private void button3_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             firstValue=3;
             firstSelected=1;
         }
@@ -56,21 +54,18 @@ namespace packet
 
         private void button5_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             firstValue=5;
             firstSelected=1;
         }
 
         private void button6_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             firstValue=6;
             firstSelected=1;
         }
 
         private void button7_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             firstValue=7;
             firstSelected=1;
         }
@@ -83,35 +78,30 @@ namespace packet
 
         private void button9_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             firstValue=9;
             firstSelected=1;
         }
 
         private void button10_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             firstValue=10;
             firstSelected=1;
         }
 
         private void button11_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             firstValue=11;
             firstSelected=1;
         }
 
         private void button12_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             firstValue=12;
             firstSelected=1;
         }
 
         private void button13_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             // Section buttons set values 1 to 4, which stay single digits and fill the ones place
             // of the page number.
             secondValue=1;
@@ -120,21 +110,18 @@ namespace packet
 
         private void button14_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             secondValue=2;
             secondSelected=1;
         }
 
         private void button15_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             secondValue=3;
             secondSelected=1;
         }
 
         private void button16_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             secondValue=4;
             secondSelected=1;
         }
@@ -169,7 +156,6 @@ namespace packet
 
         private void button4_Click_1(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
             firstValue=4;
             firstSelected=1;
         }

@@ -1,0 +1,26 @@
+// Stand-in for the Windows Phone runtime, which does not run here: the frame that shows the app's pages.
+using System;
+using System.Windows;
+using System.Windows.Navigation;
+
+namespace Microsoft.Phone.Controls
+{
+    public class PhoneApplicationFrame
+    {
+        public object Content { get; private set; }
+
+        public bool Navigate(Uri source)
+        {
+            if (source.IsAbsoluteUri || !source.OriginalString.StartsWith("/"))
+                throw new ArgumentException("Navigation takes a relative URI that begins with \"/\".", "source");
+            var assembly = Application.Current.GetType().Assembly;
+            var xaml = PhoneApplicationPage.LoadXaml(assembly, source.OriginalString.Substring(1))
+                ?? throw new InvalidOperationException("No XAML at " + source.OriginalString + ".");
+            var type = assembly.GetType((string)xaml.Attribute(PhoneApplicationPage.X + "Class"), true);
+            var page = (PhoneApplicationPage)Activator.CreateInstance(type);
+            page.NavigationService = new NavigationService(this);
+            Content = page;
+            return true;
+        }
+    }
+}
