@@ -31,7 +31,8 @@ namespace packet
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
+            firstValue=1;
+            firstSelected=1;
         }
 
         private void button2_Click(object sender, RoutedEventArgs e)
@@ -48,7 +49,7 @@ namespace packet
 
         private void button4_Click(object sender, RoutedEventArgs e)
         {
-            NavigationService.Navigate(new Uri("", UriKind.Relative));
+            firstValue=4;
             firstSelected=1;
         }
 

@@ -9,13 +9,22 @@ namespace Microsoft.Phone.Controls
     {
         public object Content { get; private set; }
 
+        public event NavigationFailedEventHandler NavigationFailed;
+
         public bool Navigate(Uri source)
         {
             if (source.IsAbsoluteUri || !source.OriginalString.StartsWith("/"))
                 throw new ArgumentException("Navigation takes a relative URI that begins with \"/\".", "source");
             var assembly = Application.Current.GetType().Assembly;
-            var xaml = PhoneApplicationPage.LoadXaml(assembly, source.OriginalString.Substring(1))
-                ?? throw new InvalidOperationException("No XAML at " + source.OriginalString + ".");
+            var xaml = PhoneApplicationPage.LoadXaml(assembly, source.OriginalString.Substring(1));
+            if (xaml == null)
+            {
+                var failed = new NavigationFailedEventArgs(new InvalidOperationException("No XAML at " + source.OriginalString + "."));
+                NavigationFailed?.Invoke(this, failed);
+                if (!failed.Handled)
+                    throw failed.Exception;
+                return false;
+            }
             var type = assembly.GetType((string)xaml.Attribute(PhoneApplicationPage.X + "Class"), true);
             var page = (PhoneApplicationPage)Activator.CreateInstance(type);
             page.NavigationService = new NavigationService(this);

@@ -51,6 +51,20 @@ namespace System.Windows.Navigation
             return frame.Navigate(source);
         }
     }
+
+    public class NavigationFailedEventArgs : EventArgs
+    {
+        internal NavigationFailedEventArgs(Exception exception)
+        {
+            Exception = exception;
+        }
+
+        public Exception Exception { get; private set; }
+
+        public bool Handled { get; set; }
+    }
+
+    public delegate void NavigationFailedEventHandler(object sender, NavigationFailedEventArgs e);
 }
 
 namespace System.Windows.Ink

@@ -16,6 +16,7 @@ namespace packet.Tests
         [Theory]
         [InlineData("ScrollIntroPage4", "button12", "button15", "button17")]
         [InlineData("ScrollIntroPage3", "button2", "button1", "button15", "button17")]
+        [InlineData("error", "button1", "button14", "button17")]
         [InlineData("error", "button12", "button17")]
         [InlineData("error", "button17")]
         public void GoOpensThePageOfTheChoices(string page, params string[] taps)
