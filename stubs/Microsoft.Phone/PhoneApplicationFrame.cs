@@ -13,8 +13,6 @@ namespace Microsoft.Phone.Controls
 
         public bool Navigate(Uri source)
         {
-            if (source.IsAbsoluteUri || !source.OriginalString.StartsWith("/"))
-                throw new ArgumentException("Navigation takes a relative URI that begins with \"/\".", "source");
             var assembly = Application.Current.GetType().Assembly;
             var xaml = PhoneApplicationPage.LoadXaml(assembly, source.OriginalString.Substring(1));
             if (xaml == null)

@@ -15,7 +15,7 @@ namespace Microsoft.Phone.Controls
     {
         internal static readonly XNamespace X = "http://schemas.microsoft.com/winfx/2006/xaml";
 
-        private readonly Dictionary<string, object> named = new Dictionary<string, object>();
+        private readonly Dictionary<string, Button> named = new Dictionary<string, Button>();
 
         public NavigationService NavigationService { get; internal set; }
 
@@ -33,20 +33,11 @@ namespace Microsoft.Phone.Controls
                 .Select(n => LoadXaml(assembly, n))
                 .FirstOrDefault(x => (string)x.Attribute(X + "Class") == GetType().FullName)
                 ?? throw new InvalidOperationException("No XAML names " + GetType().FullName + " as its x:Class.");
-            foreach (var node in xaml.DescendantsAndSelf())
+            foreach (var node in xaml.Descendants().Where(n => n.Name.LocalName == "Button"))
             {
-                object element = node;
-                if (node.Name.LocalName == "Button")
-                {
-                    var button = new Button();
-                    var click = (string)node.Attribute("Click");
-                    if (click != null)
-                        button.Click += (RoutedEventHandler)Delegate.CreateDelegate(typeof(RoutedEventHandler), this, click);
-                    element = button;
-                }
-                var name = (string)node.Attribute(X + "Name");
-                if (name != null)
-                    named[name] = element;
+                var button = new Button();
+                button.Click += (RoutedEventHandler)Delegate.CreateDelegate(typeof(RoutedEventHandler), this, (string)node.Attribute("Click"));
+                named[(string)node.Attribute(X + "Name")] = button;
             }
         }
 

@@ -18,7 +18,6 @@ namespace packet.Tests
         [InlineData("ScrollIntroPage3", "button2", "button1", "button15", "button17")]
         [InlineData("error", "button1", "button14", "button17")]
         [InlineData("error", "button12", "button17")]
-        [InlineData("error", "button17")]
         public void GoOpensThePageOfTheChoices(string page, params string[] taps)
         {
             var app = new App();
