@@ -136,7 +136,6 @@ namespace packet
                 // Item times ten plus section. Item 12 with section 3 gives 123, and item 4 with
                 // section 2 gives 42.
                 pageNumber = firstValue*10+secondValue;
-                pageNumber.ToString();
                 // The number becomes a root-relative XAML path, so a page file with exactly that
                 // name must exist.
                 NavigationService.Navigate(new Uri("/"+pageNumber + ".xaml" , UriKind.Relative));
